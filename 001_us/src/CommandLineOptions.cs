@@ -1,0 +1,87 @@
+using System;
+using System.Collections;
+using Boo.Lang;
+using System.Collections.Generic;
+using System.Reflection;
+using Boo.Lang.Compiler;
+using BF = System.Reflection.BindingFlags;
+using Util = Boo.Lang.Runtime.RuntimeServices;
+using Boo.Lang.Useful;
+using Boo.Lang.Useful.CommandLine;
+
+namespace us
+{
+	[System.Serializable()]
+	public partial class CommandLineOptions : AbstractCommandLine
+	{
+		[System.Serializable()]
+		internal sealed partial class b : GenericGenerator<string>
+		{
+			[System.Serializable()]
+			internal class Enumerator : System.Collections.Generic.IEnumerator<string>, System.IDisposable, ICloneable
+			{
+				private CommandLineOptions.a _generatorInstance;
+				
+				private System.Collections.Generic.IEnumerator<string> _enumeratori;
+				
+				private string _current;
+				
+				public Enumerator(CommandLineOptions.a  p)
+				{
+					_generatorInstance = p;
+					Reset();
+				}
+				
+				public virtual void  Reset()
+				{
+					// Splits on commas only, so an empty value yields one empty item and ",,"
+					// yields empty items too; each Reset re-splits the current value of i.
+					_enumeratori = (( System.Collections.Generic.IEnumerable<string>)(_generatorInstance.i.Split(new char[] { ',' }))).GetEnumerator();
+				}
+				
+				object System.Collections.IEnumerator.Current
+				{
+					get
+					{
+						return _current;
+					}
+				}
+				
+				public virtual string  Current
+				{
+					get
+					{
+						return _current;
+					}
+				}
+				
+				public virtual bool  MoveNext()
+				{
+					if (!(_enumeratori.MoveNext()))
+					{
+						return false;
+					}
+					string t = (string) _enumeratori.Current;
+					// Trim strips surrounding whitespace, so " a , b " yields "a" and "b"; Current
+					// keeps the last trimmed item after MoveNext returns false.
+					_current = t.Trim();
+					return true;
+				}
+				
+				public virtual object Clone()
+				{
+					// MemberwiseClone shares _enumeratori, so advancing a clone also advances the
+					// original.
+					CommandLineOptions.b.Enumerator clone = (CommandLineOptions.b.Enumerator) MemberwiseClone();
+					return clone;
+				}
+				
+				public virtual void  Dispose()
+				{
+					_enumeratori.Dispose();
+				}
+			}
+		}
+
+	}
+}
