@@ -14,19 +14,39 @@ namespace us
 	[System.Serializable()]
 	public partial class CommandLineOptions : AbstractCommandLine
 	{
+		/// <summary>
+		/// Hands an option value to the comma-splitting generator, whose items are its trimmed parts.
+		/// </summary>
+		public IEnumerable<string> SplitOptions(string value)
+		{
+			return new b(value);
+		}
+
 		[System.Serializable()]
 		internal sealed partial class b : GenericGenerator<string>
 		{
+			internal string i;
+
+			public b(string i)
+			{
+				this.i = i;
+			}
+
+			public override IEnumerator<string> GetEnumerator()
+			{
+				return new Enumerator(this);
+			}
+
 			[System.Serializable()]
 			internal class Enumerator : System.Collections.Generic.IEnumerator<string>, System.IDisposable, ICloneable
 			{
-				private CommandLineOptions.a _generatorInstance;
+				private CommandLineOptions.b _generatorInstance;
 				
 				private System.Collections.Generic.IEnumerator<string> _enumeratori;
 				
 				private string _current;
 				
-				public Enumerator(CommandLineOptions.a  p)
+				public Enumerator(CommandLineOptions.b  p)
 				{
 					_generatorInstance = p;
 					Reset();

@@ -13,6 +13,7 @@ using System.ComponentModel.Design.Serialization;
 using System.Drawing.Design;
 using System.Windows.Forms.VisualStyles;
 using System.Windows.Forms.Design;
+using ContentAlignment = System.Drawing.ContentAlignment;
 
 namespace System.Windows.Forms {
 	/// <summary>

@@ -14,12 +14,18 @@ namespace Unity.IL2CPP.Common.Profiles
 	{
 		public virtual bool SupportsFSharp => true;
 		public virtual bool SupportsWindowsRuntime => true;
+		public virtual bool SupportsMcs => true;
 
 		/// <summary>
 		/// Keeps only mscorlib and the .dll files whose name starts with System, so any other
 		/// assembly in the profile folder is left out; both tests are case-sensitive.
 		/// </summary>
 		public virtual IEnumerable<NPath> AllReferences => ProfilePath.Files("*.dll").Where(f => f.FileNameWithoutExtension == "mscorlib" || f.FileNameWithoutExtension.StartsWith("System"));
+
+		/// <summary>
+		/// The fewest references a compile needs; by default the same as DefaultReferences.
+		/// </summary>
+		public virtual IEnumerable<NPath> MinimumReferences => DefaultReferences;
 
 		public virtual IEnumerable<NPath> CompatibilityReferencesForNetStandard1 => FacadesPath.Files("*.dll");
 

@@ -31,7 +31,11 @@ namespace Unity.IL2CPP.Common.Profiles
             get { throw new NotSupportedException(); }
         }
 
+#if PROTECTED_PROFILE_VERSION
+        protected abstract Version Version { get; }
+#else
         public abstract Version Version { get; }
+#endif
 
         public override string Name
         {

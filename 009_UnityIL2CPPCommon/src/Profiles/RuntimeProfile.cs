@@ -1,7 +1,7 @@
 /*
  * Base for profiles tied to a runtime. Unlike .NET Standard profiles, they report both a profile
  * folder and a facades folder, so SearchDirectories yields both. Subclasses must state AOT
- * friendliness and a linker API level.
+ * friendliness, and may state a linker API level.
  */
 using System.Collections.Generic;
 using NiceIO;
@@ -26,7 +26,13 @@ namespace Unity.IL2CPP.Common.Profiles
 
         public abstract bool IsAotFriendly { get; }
 
-        public abstract string LinkerApiLevel { get; }
+        /// <summary>
+        /// Null for the profiles of the later profile API, which name no linker API level.
+        /// </summary>
+        public virtual string LinkerApiLevel
+        {
+            get { return null; }
+        }
 
         public virtual IEnumerable<string> AdditionalCppDefines
         {
