@@ -92,6 +92,25 @@ public partial class JobTests
 		Assert.Throws<ArgumentNullException>(() => Profile.GetCompileTimeProfile(""));
 		Assert.Throws<InvalidCastException>(() => Profile.GetRuntimeProfile(typeof(NetStandard10Profile)));
 		Assert.Equal("netstandard20", Profile.Netstandard20.FileNameFriendlyName());
+
+		// The first lookups of a fresh domain, made at once from several threads, all find the profile.
+		var domain = AppDomain.CreateDomain("profiles", null, new AppDomainSetup { ApplicationBase = Bin });
+		try
+		{
+			domain.DoCallBack(() =>
+			{
+				var start = new System.Threading.Barrier(8);
+				System.Threading.Tasks.Task.WaitAll(Enumerable.Range(0, 8).Select(i => System.Threading.Tasks.Task.Factory.StartNew(() =>
+				{
+					start.SignalAndWait();
+					return Profile.GetCompileTimeProfile("netstandard2.0");
+				}, System.Threading.Tasks.TaskCreationOptions.LongRunning)).ToArray());
+			});
+		}
+		finally
+		{
+			AppDomain.Unload(domain);
+		}
 	}
 
 	[Fact]

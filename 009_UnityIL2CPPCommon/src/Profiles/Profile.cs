@@ -21,8 +21,8 @@ namespace Unity.IL2CPP.Common.Profiles
         //Just caching the installed profiles so that we don't have to keep doing reflection on Profile
         private static Dictionary<string, RuntimeProfile> _allRuntimeProfiles;
         /// <summary>
-        /// Built in the same pass as _allRuntimeProfiles; only that field is tested for null, so
-        /// the two are expected to be set together.
+        /// Built in the same pass as _allRuntimeProfiles and set before it; only that field is
+        /// tested for null, so both are set once they are filled.
         /// </summary>
         private static Dictionary<string, CompileTimeProfile> _allCompileTimeProfiles;
 
@@ -169,8 +169,8 @@ namespace Unity.IL2CPP.Common.Profiles
                 types = e.Types;
             }
 
-            _allRuntimeProfiles = new Dictionary<string, RuntimeProfile>();
-            _allCompileTimeProfiles = new Dictionary<string, CompileTimeProfile>();
+            var allRuntimeProfiles = new Dictionary<string, RuntimeProfile>();
+            var allCompileTimeProfiles = new Dictionary<string, CompileTimeProfile>();
 
             foreach (var type in types.Where(t => t != null && t.IsSubclassOfPortable(typeof(ProfileBase))))
             {
@@ -184,11 +184,14 @@ namespace Unity.IL2CPP.Common.Profiles
                 // A type that is both kinds lands in both dictionaries; Add throws if two profiles
                 // share a lowercased name.
                 if (instance is RuntimeProfile)
-                    _allRuntimeProfiles.Add(instance.Name.ToLower(), (RuntimeProfile)instance);
+                    allRuntimeProfiles.Add(instance.Name.ToLower(), (RuntimeProfile)instance);
 
                 if (instance is CompileTimeProfile)
-                    _allCompileTimeProfiles.Add(instance.Name.ToLower(), (CompileTimeProfile)instance);
+                    allCompileTimeProfiles.Add(instance.Name.ToLower(), (CompileTimeProfile)instance);
             }
+
+            _allCompileTimeProfiles = allCompileTimeProfiles;
+            _allRuntimeProfiles = allRuntimeProfiles;
         }
     }
 }
