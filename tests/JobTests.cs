@@ -94,6 +94,7 @@ public partial class JobTests
 		Assert.Contains("to update", output);
 		Assert.Equal("class A { NewThing t; string s = \"OldThing\"; }", File.ReadAllText(Path.Combine(dir, "out/Assets/A.cs")));
 		Assert.Equal(129, Run("ScriptUpdater.exe", "cs a b", out output));
+		Assert.Contains("Expected 6", output);
 		Directory.Delete(dir, true);
 	}
 

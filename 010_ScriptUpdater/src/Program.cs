@@ -50,7 +50,7 @@ namespace ScriptUpdater
 			if (args.Length < 6)
 			{
 				Console.Error.WriteLine(
-					"Too few arguments provided to ScriptUpdater. Expected 5 (source extension, unity editor path, output path, configuration sources regex filter, file path mapping path and response file path ) got {0} ({1})",
+					"Too few arguments provided to ScriptUpdater. Expected 6 (source extension, unity editor path, output path, configuration sources regex filter, file path mapping path and response file path ) got {0} ({1})",
 					args.Length, string.Join(",", args));
 				return ReturnValues.InvalidCommandLineArguments;
 			}
@@ -176,9 +176,9 @@ namespace ScriptUpdater
 			string[] defaultReferences = { "mscorlib.dll", "System.dll", "System.Core.dll", "System.Xml.dll" };
 			foreach (var assemblyName in defaultReferences)
 			{
-				// A reference to "MSCORLIB.DLL" in any folder counts as already present, so no
-				// second copy is added.
-				if (referencedAssemblies.Any(assemblyPath => Path.GetFileName(assemblyPath).Equals(assemblyName, StringComparison.InvariantCultureIgnoreCase)))
+				// A reference to "MSCORLIB.DLL" in any folder, quoted or not, counts as already
+				// present, so no second copy is added.
+				if (referencedAssemblies.Any(assemblyPath => Path.GetFileName(assemblyPath.Unquote()).Equals(assemblyName, StringComparison.InvariantCultureIgnoreCase)))
 					continue;
 				var assemblyPath = Path.Combine(unityDataPath, "Mono/lib/mono/2.0/" + assemblyName);
 				yield return assemblyPath;
