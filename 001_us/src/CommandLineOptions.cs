@@ -19,17 +19,17 @@ namespace us
 		/// </summary>
 		public IEnumerable<string> SplitOptions(string value)
 		{
-			return new b(value);
+			return new SplitOptionsGenerator(value);
 		}
 
 		[System.Serializable()]
-		internal sealed partial class b : GenericGenerator<string>
+		internal sealed partial class SplitOptionsGenerator : GenericGenerator<string>
 		{
-			internal string i;
+			internal string value;
 
-			public b(string i)
+			public SplitOptionsGenerator(string value)
 			{
-				this.i = i;
+				this.value = value;
 			}
 
 			public override IEnumerator<string> GetEnumerator()
@@ -40,23 +40,23 @@ namespace us
 			[System.Serializable()]
 			internal class Enumerator : System.Collections.Generic.IEnumerator<string>, System.IDisposable, ICloneable
 			{
-				private CommandLineOptions.b _generatorInstance;
+				private CommandLineOptions.SplitOptionsGenerator _generatorInstance;
 				
-				private System.Collections.Generic.IEnumerator<string> _enumeratori;
+				private System.Collections.Generic.IEnumerator<string> _parts;
 				
 				private string _current;
 				
-				public Enumerator(CommandLineOptions.b  p)
+				public Enumerator(CommandLineOptions.SplitOptionsGenerator generator)
 				{
-					_generatorInstance = p;
+					_generatorInstance = generator;
 					Reset();
 				}
 				
 				public virtual void  Reset()
 				{
 					// Splits on commas only, so an empty value yields one empty item and ",,"
-					// yields empty items too; each Reset re-splits the current value of i.
-					_enumeratori = (( System.Collections.Generic.IEnumerable<string>)(_generatorInstance.i.Split(new char[] { ',' }))).GetEnumerator();
+					// yields empty items too; each Reset re-splits the current value.
+					_parts = ((IEnumerable<string>)_generatorInstance.value.Split(new char[] { ',' })).GetEnumerator();
 				}
 				
 				object System.Collections.IEnumerator.Current
@@ -77,28 +77,26 @@ namespace us
 				
 				public virtual bool  MoveNext()
 				{
-					if (!(_enumeratori.MoveNext()))
+					if (!_parts.MoveNext())
 					{
 						return false;
 					}
-					string t = (string) _enumeratori.Current;
 					// Trim strips surrounding whitespace, so " a , b " yields "a" and "b"; Current
 					// keeps the last trimmed item after MoveNext returns false.
-					_current = t.Trim();
+					_current = _parts.Current.Trim();
 					return true;
 				}
 				
 				public virtual object Clone()
 				{
-					// MemberwiseClone shares _enumeratori, so advancing a clone also advances the
+					// MemberwiseClone shares _parts, so advancing a clone also advances the
 					// original.
-					CommandLineOptions.b.Enumerator clone = (CommandLineOptions.b.Enumerator) MemberwiseClone();
-					return clone;
+					return MemberwiseClone();
 				}
 				
 				public virtual void  Dispose()
 				{
-					_enumeratori.Dispose();
+					_parts.Dispose();
 				}
 			}
 		}
