@@ -33,7 +33,7 @@ namespace ScriptUpdater
 		const byte ConfigurationSourcesFilterArgumentIndex = 3;
 		const byte PathMappingsFilePathArgumentIndex = 4;
 		const byte ResponseFileArgumentIndex = 5;
-		const byte LastValidArgumenIndex = 6;
+		const byte LastValidArgumentIndex = 6;
 		
 		static int Main(string[] args)
 		{
@@ -47,7 +47,7 @@ namespace ScriptUpdater
 
 			// Six positional arguments are required, one per index from 0 to 5. Extra arguments
 			// are ignored.
-			if (args.Length < 6)
+			if (args.Length < LastValidArgumentIndex)
 			{
 				Console.Error.WriteLine(
 					"Too few arguments provided to ScriptUpdater. Expected 6 (source extension, unity editor path, output path, configuration sources regex filter, file path mapping path and response file path ) got {0} ({1})",
