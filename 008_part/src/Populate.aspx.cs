@@ -9,7 +9,7 @@ public class Populate : Page
         if (e.Node.Depth > 4)
             return;
 
-        // Count doubles per depth: root (depth 0) gets 2, depth 4 gets 10.
+        // Count grows by two per depth: root (depth 0) gets 2, depth 4 gets 10.
         for (int i = 0; i < (e.Node.Depth + 1) * 2; i++)
         {
             TreeNode newNode = new TreeNode();

@@ -5,7 +5,7 @@
  * recomputed on each access.
  */
 using System;
- using NiceIO;
+using NiceIO;
 
 namespace Unity.IL2CPP.Common
 {
